@@ -9,8 +9,6 @@ namespace MIBERA
 	using System.Workflow.Activities.Rules;
 	using System.Workflow.ComponentModel;
 	using System.Workflow.ComponentModel.Compiler;
-	using System.Workflow.ComponentModel.Design;
-	using System.Workflow.ComponentModel.Serialization;
 	using System.Workflow.Runtime;
 
     [WorkflowMarkupSource("C:\\inetpub\\wwwroot\\Workflow\\Runtime\\CurrentWorkflows\\CInetpubwwwrootWorkflowWebUserFormsNonstockpurchasereceiptnew.aspx.btnSubmit.xoml", "2E3C9F0440908CC8C060FA7F81A97FE1")]
