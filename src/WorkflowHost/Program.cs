@@ -12,6 +12,11 @@ namespace MIBERA.WorkflowHost
             foreach (string arg in args)
             {
                 string[] pair = arg.Split('=', 2);
+                if (pair.Length < 2)
+                {
+                    Console.WriteLine("Expected Name=Value: " + arg);
+                    return 1;
+                }
                 form[pair[0]] = pair[1];
             }
             Submission submission;

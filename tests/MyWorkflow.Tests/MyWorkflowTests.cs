@@ -100,6 +100,7 @@ namespace MIBERA.Tests
                 Assert.Equal(0, Program.Main(new[] { "Initiator=JLEE", "ctrlDDLCreatorValue=SPATEL" }));
                 Console.SetIn(new StringReader("approve\n"));
                 Assert.Equal(1, Program.Main(new[] { "Initiator=JLEE", "ctrlDDLCreatorValue=SPATEL" }));
+                Assert.Equal(1, Program.Main(new[] { "Initiator=JLEE", "ctrlDDLCreatorValue" }));
             }
             finally
             {
